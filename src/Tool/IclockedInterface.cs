@@ -1,0 +1,16 @@
+namespace Teltarex.Studio.Services.Tool
+{
+	#region Namespaces
+	#endregion
+
+	/// <summary>
+	/// Specifies a clocked/programming and debugging interface.
+	/// </summary>
+	public interface IClockedInterface : IProgDbgInterface
+	{
+        /// <summary>
+        /// Gets the clock settings for the current programming and debugging interface.
+        /// </summary>
+        IClock InterfaceClock { get; }
+	}
+}

@@ -1,0 +1,13 @@
+namespace Teltarex.Studio.Services.Tool
+{
+	/// <summary>
+	/// How a tool is linked to the host computer.
+	/// </summary>
+	public enum ToolConnectionLinkType
+	{
+		Serial,
+		Usb,
+		Other,
+		IP
+	}
+}
