@@ -1,0 +1,9 @@
+namespace Teltarex.Studio.Extensibility.Toolchain
+{
+    /// <summary>
+    /// A toolchain registered with the toolchain service.
+    /// </summary>
+    public interface IToolchain
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Teltarex.Studio.Services
+{
+    /// <summary>
+    /// The debug line information of a target.
+    /// </summary>
+    public interface IDebugLineInfo
+    {
+    }
+}

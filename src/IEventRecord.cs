@@ -1,0 +1,9 @@
+namespace Teltarex.Studio.Services
+{
+    /// <summary>
+    /// A record of trace data.
+    /// </summary>
+    public interface IEventRecord
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Teltarex.Studio.Services.Pack
+{
+    /// <summary>
+    /// Query for a component by its attributes.
+    /// </summary>
+    public class ComponentQuery
+    {
+    }
+}

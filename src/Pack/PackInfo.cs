@@ -1,0 +1,9 @@
+namespace Teltarex.Studio.Services.Pack
+{
+    /// <summary>
+    /// Information about a pack.
+    /// </summary>
+    public class PackInfo
+    {
+    }
+}
