@@ -4,7 +4,6 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using Teltarex.Studio.Framework;
-using Teltarex.Studio.Services;
 using Teltarex.Studio.Services.Device;
 using Xunit;
 
