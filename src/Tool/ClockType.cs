@@ -1,8 +1,5 @@
 namespace Teltarex.Studio.Services.Tool
 {
-	#region Namespaces
-	#endregion
-
 	/// <summary>
 	/// Specifies clock type
 	/// </summary>

@@ -2,9 +2,6 @@ using System.Collections.Generic;
 
 namespace Teltarex.Studio.Services.Tool
 {
-	#region Namespaces
-	#endregion
-
 	/// <summary>
 	/// Specifies the behavior between hardware and the tool is designed to perform programming and debugging operations.
 	/// </summary>

@@ -1,9 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 namespace Teltarex.Studio.Services.Tool
 {
-	#region Namespaces
-	#endregion
-
 	/// <summary>
 	/// Specifies link type for the tool and the target device
 	/// </summary>
